@@ -84,14 +84,14 @@ namespace CalcRoute.Tests
         [Fact]
         public void CreateWithoutUserNameShowsMessageAndNoHeader()
         {
-            string shown = null;
+            bool shown = false;
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
                 if (box != null)
                 {
-                    shown = box.GetType().Name;
+                    shown = true;
                     box.Close();
                     timer.Stop();
                 }
@@ -100,7 +100,7 @@ namespace CalcRoute.Tests
             Create("", "00000001 （全国全道路）", "A");
             timer.Dispose();
 
-            Assert.NotNull(shown);
+            Assert.True(shown);
             Assert.Equal("", Find<TextBox>("textBoxHeaders").Text);
             Assert.Equal(act, Find<TextBox>("textBoxURL").Text);
         }
