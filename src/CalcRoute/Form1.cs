@@ -16,11 +16,7 @@ namespace WindowsFormsApplication1
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            string wstr;
-
-            wstr = ConfigurationManager.AppSettings["act"];
-
-            textBoxURL.Text = wstr;
+            textBoxURL.Text = ConfigurationManager.AppSettings["act"];
         }
 
         private async void buttonExec_Click(object sender, EventArgs e)
@@ -30,7 +26,7 @@ namespace WindowsFormsApplication1
 
             try
             {
-                HttpResponseMessage response = new HttpResponseMessage();
+                HttpResponseMessage response;
 
                 using (var client = new HttpClient())
                 {
@@ -62,11 +58,7 @@ namespace WindowsFormsApplication1
 
         private void buttonReset_Click(object sender, EventArgs e)
         {
-            string wstr;
-
-            wstr = ConfigurationManager.AppSettings["act"];
-
-            textBoxURL.Text = wstr;
+            textBoxURL.Text = ConfigurationManager.AppSettings["act"];
         }
 
         private void buttonCreate_Click(object sender, EventArgs e)
