@@ -45,12 +45,12 @@ namespace WindowsFormsApplication1
 
                 if (ex.InnerException != null)
                 {
-                    textBoxBody.Text = ex.Message.ToString() + Environment.NewLine +
+                    textBoxBody.Text = ex.Message + Environment.NewLine +
                                         ex.InnerException.ToString();
                 }
                 else
                 {
-                    textBoxBody.Text = ex.Message.ToString();
+                    textBoxBody.Text = ex.Message;
                 }
 
             }
@@ -239,7 +239,7 @@ namespace WindowsFormsApplication1
 
             if (!System.IO.File.Exists(doc))
             {
-                MessageBox.Show($"{filename}" + "が見つかりませんでした。");
+                MessageBox.Show(filename + "が見つかりませんでした。");
                 return;
             }
 
