@@ -97,11 +97,11 @@ namespace WindowsFormsApplication1
             }
             if (textBoxPoint2.Text.Length > 0)
             {
-                string[] indot;
-                indot = textBoxPoint2.Text.Split(',');
+                string[] points;
+                points = textBoxPoint2.Text.Split(',');
 
                 this.pointNo = 2;
-                foreach (string s1 in indot)
+                foreach (string s1 in points)
                 {
                     textBoxURL.Text += "&Point" + pointNo + "=" + s1;
                     this.pointNo++;
